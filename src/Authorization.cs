@@ -18,7 +18,7 @@ namespace ZaldaRel
         protected internal static Guid GetHashMd5(string text)
         {
             byte[] bytes = Encoding.Unicode.GetBytes(text);
-            MD5CryptoServiceProvider cryptoServiceProvider = new MD5CryptoServiceProvider();
+            using MD5CryptoServiceProvider cryptoServiceProvider = new MD5CryptoServiceProvider();
             byte[] inputBytes = cryptoServiceProvider.ComputeHash(bytes);
 
             string hash = String.Empty;

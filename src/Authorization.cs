@@ -19,12 +19,12 @@ namespace ZaldaRel
         {
             byte[] bytes = Encoding.Unicode.GetBytes(text);
             using MD5CryptoServiceProvider cryptoServiceProvider = new MD5CryptoServiceProvider();
-            byte[] inputBytes = cryptoServiceProvider.ComputeHash(bytes);
+            byte[] hashBytes = cryptoServiceProvider.ComputeHash(bytes);
 
             string hash = String.Empty;
 
             //переход от byte[] к String в16ой системе счисления.
-            foreach (byte b in inputBytes)
+            foreach (byte b in hashBytes)
                 hash += string.Format("{0:x2}", b);
 
             return new Guid(hash);
